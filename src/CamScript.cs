@@ -14,8 +14,8 @@ public class CamScript : MonoBehaviour {
 		// not repeat the call every frame.
 		if (Input.GetKeyUp(KeyCode.Escape))
         {
-            AndroidJavaClass unity = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-            AndroidJavaObject obj = unity.GetStatic<AndroidJavaObject>("currentActivity");
+            using AndroidJavaClass unity = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+            using AndroidJavaObject obj = unity.GetStatic<AndroidJavaObject>("currentActivity");
             obj.Call ("onBackPressed");
         }
 	}

@@ -1,4 +1,4 @@
-// Stands in for Unity and its Android bridge: one frame per argument.
+// Stands in for Unity and its Android bridge.
 using System;
 using UnityEngine;
 
@@ -6,10 +6,7 @@ var cam = new CamScript();
 foreach (var arg in args)
 {
     Input.released = arg == "Escape" ? KeyCode.Escape : null;
-    if (arg != "Escape")
-    {
-        cam.loadScene(arg);
-    }
+    cam.loadScene(arg);
     ((Action)Delegate.CreateDelegate(typeof(Action), cam, "Update"))();
 }
 
@@ -34,15 +31,19 @@ namespace UnityEngine
         }
     }
 
-    public class AndroidJavaObject
+    public class AndroidJavaObject : IDisposable
     {
         public void Call(string method)
         {
             Console.WriteLine("Call " + method);
         }
+
+        public void Dispose()
+        {
+        }
     }
 
-    public class AndroidJavaClass
+    public class AndroidJavaClass : AndroidJavaObject
     {
         public AndroidJavaClass(string name)
         {
