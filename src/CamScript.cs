@@ -15,8 +15,8 @@ public class CamScript : MonoBehaviour {
 		if (Input.GetKeyUp(KeyCode.Escape))
         {
             using AndroidJavaClass unity = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-            using AndroidJavaObject obj = unity.GetStatic<AndroidJavaObject>("currentActivity");
-            obj.Call ("onBackPressed");
+            using AndroidJavaObject activity = unity.GetStatic<AndroidJavaObject>("currentActivity");
+            activity.Call ("onBackPressed");
         }
 	}
 
